@@ -1,0 +1,26 @@
+using System.Windows;
+using System.Windows.Controls;
+using Prism.Events;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.Editors;
+using Infragistics.Controls.Editors;
+using Infragistics.Controls;
+using PeldeRel.Models;
+
+namespace PeldeRel.Views
+{
+	/// <summary>
+	/// E_4_1Window.xaml の相互作用ロジック
+	/// </summary>
+	public partial class E_4_1Window : UserControl
+	{
+		/// <summary>
+		/// This user control has no code-behind logic; grid content and commands come from XAML
+		/// bindings.
+		/// </summary>
+		public E_4_1Window()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace PeldeRel.Views
+{
+    public partial class OUT_G_4Window : System.Windows.Controls.UserControl
+    {
+        public OUT_G_4Window()
+        {
+            // Builds the markup tree; code added to this constructor must follow this call.
+            this.InitializeComponent();
+        }
+    }
+}
