@@ -11,7 +11,6 @@ using Infragistics.Documents.Excel;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.ExcelExporter;
-using PeldeRel.Dialogs;
 using PeldeRel.Models;
 using PeldeRel.Views;
 using Microsoft.VisualBasic;
