@@ -21,6 +21,7 @@ namespace PeldeRel.Views
         public Y_2_2_1Window(PeldeRelWindow bw)
         {
             InitializeComponent();
+            NameScope.SetNameScope(this.ExportMenu, NameScope.GetNameScope(this));
             // Keeps the owning window passed in by the caller.
             this.ks = bw;
         }

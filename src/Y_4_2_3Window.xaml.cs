@@ -34,11 +34,12 @@ namespace PeldeRel.Views {
 		}
 
 		/// <summary>
-		/// Keeps the given window for later use. This constructor does not assign ExportMenu a name
-		/// scope.
+		/// Keeps the given window for later use, and shares this control's name scope with ExportMenu
+		/// as the constructor above does.
 		/// </summary>
 		public Y_4_2_3Window(PeldeRelWindow bw) {
 			InitializeComponent();
+			NameScope.SetNameScope(ExportMenu , NameScope.GetNameScope(this));
 			ks = bw;
 		}
 	}
