@@ -8,7 +8,7 @@ namespace PeldeRel.Views
     /// </summary>
     public partial class Y_2_2_3Window : UserControl
     {
-        private PeldeRelWindow ks;
+        private PeldeRelWindow mainWindow;
 
         public Y_2_2_3Window()
         {
@@ -18,12 +18,12 @@ namespace PeldeRel.Views
             // element names inside the menu to resolve.
             NameScope.SetNameScope(this.ExportMenu, NameScope.GetNameScope(this));
         }
-        public Y_2_2_3Window(PeldeRelWindow bw)
+        public Y_2_2_3Window(PeldeRelWindow mainWindow)
         {
             InitializeComponent();
             NameScope.SetNameScope(this.ExportMenu, NameScope.GetNameScope(this));
             // Keeps the owning window passed in by the caller.
-            this.ks = bw;
+            this.mainWindow = mainWindow;
         }
     }
 }

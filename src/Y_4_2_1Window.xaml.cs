@@ -22,7 +22,7 @@ namespace PeldeRel.Views {
 		/// Set only by the constructor that takes a window. It stays null when the parameterless
 		/// constructor is used.
 		/// </summary>
-		private PeldeRelWindow ks;
+		private PeldeRelWindow mainWindow;
 
 		/// <summary>
 		/// A ContextMenu is outside the visual tree. Sharing this control's name scope lets
@@ -37,10 +37,10 @@ namespace PeldeRel.Views {
 		/// Keeps the given window for later use, and shares this control's name scope with ExportMenu
 		/// as the constructor above does.
 		/// </summary>
-		public Y_4_2_1Window(PeldeRelWindow bw) {
+		public Y_4_2_1Window(PeldeRelWindow mainWindow) {
 			InitializeComponent();
 			NameScope.SetNameScope(ExportMenu , NameScope.GetNameScope(this));
-			ks = bw;
+			this.mainWindow = mainWindow;
 		}
 	}
 }
