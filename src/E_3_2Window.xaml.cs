@@ -31,7 +31,7 @@ namespace PeldeRel.Views
 		{
 			// The view model decides whether closing is allowed; a false result keeps the dialog
 			// open.
-			e.Cancel = !((DialogViewModelBase)(vm)).DialogClosing();
+			e.Cancel = !((DialogViewModelBase)vm).DialogClosing();
 		}
 
 		/// <summary>変更中判定</summary>
